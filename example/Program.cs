@@ -14,11 +14,13 @@ namespace SignVerify.GUI.Example
             if (args.Length > 0)
             {
                 ErrorMessages.Culture = new CultureInfo(args[0]);
+                InfoMessages.Culture = ErrorMessages.Culture;
             }
 
             Console.WriteLine(ErrorMessages.SignHeader + ": " + ErrorMessages.SignFailed);
             Console.WriteLine(ErrorMessages.CosignHeader + ": " + ErrorMessages.CosignPKCS7NotAllowed);
             Console.WriteLine(ErrorMessages.VerifyHeader + ": " + ErrorMessages.NotAVerifiedFile);
+            Console.WriteLine(InfoMessages.signatureViewlblTitleValid + ": " + InfoMessages.signatureViewlblChainValid);
         }
     }
 }

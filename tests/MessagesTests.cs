@@ -10,6 +10,7 @@ namespace SignVerify.GUI.Tests
     {
         [Theory]
         [InlineData(typeof(ErrorMessages))]
+        [InlineData(typeof(InfoMessages))]
         public void EveryMessageHasItsText(Type messages)
         {
             foreach (PropertyInfo property in messages.GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
